@@ -13,24 +13,25 @@ namespace AzureSASGenerator
         }
 
         /// <summary>
-        /// Shows a hidden control by sliding it into view over msec milliseconds: angle 360 reveals it
-        /// from left to right, 180 from right to left. The control keeps the Location and Size that
-        /// the caller set, and its place in the z-order.
+        /// Shows a hidden control by sliding it into view over msec milliseconds: with angle 360 it
+        /// grows from its left edge to the right, with 180 from its right edge to the left. It ends
+        /// at the Location and Size that the caller set, in its place in the z-order.
         /// </summary>
         public static void Animate(Control control, Effect effect, int msec, int angle)
         {
+            Rectangle bounds = control.Bounds;
             bool fromRight = angle == 180;
             Stopwatch clock = Stopwatch.StartNew();
-            control.Region = new Region(Rectangle.Empty);
+            control.Width = 0;
             control.Visible = true;
             while (clock.ElapsedMilliseconds < msec)
             {
-                int width = (int)(control.Width * clock.ElapsedMilliseconds / msec);
-                control.Region = new Region(new Rectangle(fromRight ? control.Width - width : 0, 0, width, control.Height));
-                control.Refresh();
+                int width = (int)(bounds.Width * clock.ElapsedMilliseconds / msec);
+                control.Bounds = new Rectangle(fromRight ? bounds.Right - width : bounds.Left, bounds.Top, width, bounds.Height);
+                Application.DoEvents();
                 Thread.Sleep(15);
             }
-            control.Region = null;
+            control.Bounds = bounds;
         }
     }
 }

@@ -34,11 +34,14 @@ namespace AzureSASGenerator
             {
                 // The box contents are inserted verbatim. For name "acct" and key "k" this gives
                 // "DefaultEndpointsProtocol=https;AccountName=acct;AccountKey=k;". A ';' typed in
-                // either box would start a new field.
+                // either box would start a new field. The environment variable
+                // AZURE_STORAGE_ENDPOINTS, where set, is appended to point the program at other
+                // endpoints, such as "BlobEndpoint=http://127.0.0.1:10000/acct;".
                 string connectionString = String.Concat(
                     "DefaultEndpointsProtocol=https;" +
                     "AccountName=", txtStorageAccountName.Text, ";" +
-                    "AccountKey=", txtStorageAccountKey.Text, ";");
+                    "AccountKey=", txtStorageAccountKey.Text, ";",
+                    Environment.GetEnvironmentVariable("AZURE_STORAGE_ENDPOINTS"));
                 try
                 {
                     CloudStorageAccount account = CloudStorageAccount.Parse(connectionString);
@@ -152,6 +155,7 @@ namespace AzureSASGenerator
         private void ShowErrorPanel(Exception ex)
         {
             pnlError.Visible = true;
+            pnlError.BringToFront();
             txtErrorText.Text = ex.Message.ToString();
         }
 

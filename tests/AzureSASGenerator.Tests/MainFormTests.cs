@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Resources;
 using System.Windows.Forms;
@@ -34,6 +38,32 @@ namespace AzureSASGenerator.Tests
         {
             typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(Find<Control>(name), new object[] { EventArgs.Empty });
+        }
+
+        private const string Blobs = "http://127.0.0.1:10000/acct/vhds/";
+
+        /// <summary>Step one with the stand-in's account "acct" and the key that stubs/storage/run gives it.</summary>
+        private void ListBlobs(string key = null)
+        {
+            Find<TextBox>("txtStorageAccountName").Text = "acct";
+            Find<TextBox>("txtStorageAccountKey").Text = key ?? Environment.GetEnvironmentVariable("AZURITE_ACCOUNTS").Split(':')[1];
+            Raise("btnGoTo2", "OnClick");
+        }
+
+        private string SASURL(string blob)
+        {
+            Find<ComboBox>("cmbBlobs").SelectedIndex = blob == "disk1.vhd" ? 0 : 1;
+            Raise("btnGoTo3", "OnClick");
+            return Find<TextBox>("txtSASURL").Text;
+        }
+
+        /// <summary>A time field of the SAS token, such as st or se, in UTC.</summary>
+        private DateTime SignedTime(string field)
+        {
+            string query = new Uri(Find<TextBox>("txtSASURL").Text).Query;
+            string value = query.TrimStart('?').Split('&').Single(pair => pair.StartsWith(field + "=")).Substring(field.Length + 1);
+            return DateTime.ParseExact(Uri.UnescapeDataString(value), "yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture,
+                DateTimeStyles.AdjustToUniversal);
         }
 
         [Fact]
@@ -72,6 +102,110 @@ namespace AzureSASGenerator.Tests
             Assert.Equal(colourOf("button_next_hover"), ((Bitmap)next.Image).GetPixel(0, 0));
             Raise("btnGoTo2", "OnMouseLeave");
             Assert.Equal(colourOf("button_next"), ((Bitmap)next.Image).GetPixel(0, 0));
+        }
+    
+
+        [Fact]
+        public void NextListsTheBlobsOfVhds()
+        {
+            ListBlobs();
+
+            Assert.True(Find<Panel>("pnlBlobSelection").Visible);
+            Assert.False(Find<Panel>("pnlInput").Visible);
+            ComboBox blobs = Find<ComboBox>("cmbBlobs");
+            Assert.Equal(new[] { "disk1.vhd", "disk2.vhd" }, blobs.Items.Cast<object>().Select(blobs.GetItemText));
+            blobs.SelectedIndex = 1;
+            Assert.Equal(Blobs + "disk2.vhd", blobs.SelectedValue);
+        }
+
+        [Fact]
+        public void AFailedListingShowsTheErrorAndOKReturnsToStepOne()
+        {
+            ListBlobs(Convert.ToBase64String(new byte[32]));
+
+            Panel error = Find<Panel>("pnlError");
+            Assert.True(error.Visible);
+            Assert.Equal(0, form.Controls.GetChildIndex(error));
+            Assert.Contains("authenticate", Find<TextBox>("txtErrorText").Text);
+
+            Raise("btnErrorOK", "OnClick");
+            Assert.True(Find<Panel>("pnlInput").Visible);
+            Assert.False(error.Visible);
+            Assert.Equal("", Find<TextBox>("txtStorageAccountName").Text);
+            Assert.Equal("", Find<TextBox>("txtStorageAccountKey").Text);
+        }
+
+        [Fact]
+        public void TheSASURLDownloadsTheBlob()
+        {
+            ListBlobs();
+            string url = SASURL("disk2.vhd");
+
+            Assert.True(Find<Panel>("pnlResult").Visible);
+            Assert.StartsWith(Blobs + "disk2.vhd?", url);
+            Assert.Contains("sp=r", url.Split('?', '&'));
+            byte[] bytes = new WebClient().DownloadData(url);
+            Assert.Equal(Enumerable.Range(0, 512).Select(i => (byte)i), bytes);
+        }
+
+        [Fact]
+        public void TheTokenSignsThePickedWindow()
+        {
+            DateTime start = DateTime.Now.AddHours(1);
+            start = start.AddTicks(-(start.Ticks % TimeSpan.TicksPerMinute));
+            ListBlobs();
+            Find<DateTimePicker>("dtpSASStartDate").Value = start;
+            Find<DateTimePicker>("dtpSASEndDate").Value = start.AddHours(1);
+            string url = SASURL("disk2.vhd");
+            Assert.Equal(start.ToUniversalTime().AddMinutes(-5), SignedTime("st"));
+            Assert.Equal(start.ToUniversalTime().AddHours(1), SignedTime("se"));
+
+            Raise("btnGoBackTo2", "OnClick");
+            Find<CheckBox>("chkNoStartTime").Checked = true;
+            SASURL("disk2.vhd");
+            Assert.InRange(SignedTime("st"), DateTime.UtcNow.AddMinutes(-6), DateTime.UtcNow.AddMinutes(-4));
+
+            Raise("btnGoBackTo2", "OnClick");
+            Find<CheckBox>("chkNoStartTime").Checked = false;
+            Find<DateTimePicker>("dtpSASEndDate").Value = start;
+            string held = Find<TextBox>("txtSASURL").Text;
+            Assert.Equal(held, SASURL("disk2.vhd"));
+        }
+
+        [Fact]
+        public void CopyPutsTheURLOnTheClipboard()
+        {
+            ListBlobs();
+            string url = SASURL("disk1.vhd");
+
+            Raise("btnCopySASURL", "OnClick");
+            Assert.Equal(url, Clipboard.GetText());
+            Assert.Equal("Copied", Find<TextBox>("txtSASURL").Text);
+            Assert.Equal(Color.Azure, Find<TextBox>("txtSASURL").BackColor);
+        }
+
+        [Fact]
+        public void BackKeepsTheEntriesAndDoneClearsThem()
+        {
+            ListBlobs();
+            SASURL("disk1.vhd");
+            Raise("btnCopySASURL", "OnClick");
+
+            Raise("btnGoBackTo2", "OnClick");
+            Assert.True(Find<Panel>("pnlBlobSelection").Visible);
+            Assert.False(Find<Panel>("pnlResult").Visible);
+            Assert.Equal("acct", Find<TextBox>("txtStorageAccountName").Text);
+            Assert.NotEqual("", Find<TextBox>("txtStorageAccountKey").Text);
+            Assert.Equal("Copied", Find<TextBox>("txtSASURL").Text);
+            Assert.Equal(SystemColors.Control, Find<TextBox>("txtSASURL").BackColor);
+
+            SASURL("disk1.vhd");
+            Raise("btnDone", "OnClick");
+            Assert.True(Find<Panel>("pnlInput").Visible);
+            Assert.False(Find<Panel>("pnlResult").Visible);
+            Assert.Equal("", Find<TextBox>("txtStorageAccountName").Text);
+            Assert.Equal("", Find<TextBox>("txtStorageAccountKey").Text);
+            Assert.Equal("", Find<TextBox>("txtSASURL").Text);
         }
     }
 }
