@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
@@ -16,7 +15,7 @@ namespace AzureSASGenerator.Tests
 {
     public class MainFormTests : IDisposable
     {
-        protected readonly MainForm form = new MainForm();
+        private readonly MainForm form = new MainForm();
 
         public MainFormTests()
         {
@@ -28,13 +27,13 @@ namespace AzureSASGenerator.Tests
             form.Dispose();
         }
 
-        protected T Find<T>(string name) where T : Control
+        private T Find<T>(string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
         }
 
         /// <summary>Raises an event through the control, so the designer's handler runs.</summary>
-        protected void Raise(string name, string onEvent)
+        private void Raise(string name, string onEvent)
         {
             typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(Find<Control>(name), new object[] { EventArgs.Empty });
@@ -103,7 +102,6 @@ namespace AzureSASGenerator.Tests
             Raise("btnGoTo2", "OnMouseLeave");
             Assert.Equal(colourOf("button_next"), ((Bitmap)next.Image).GetPixel(0, 0));
         }
-    
 
         [Fact]
         public void NextListsTheBlobsOfVhds()
@@ -156,7 +154,7 @@ namespace AzureSASGenerator.Tests
             ListBlobs();
             Find<DateTimePicker>("dtpSASStartDate").Value = start;
             Find<DateTimePicker>("dtpSASEndDate").Value = start.AddHours(1);
-            string url = SASURL("disk2.vhd");
+            SASURL("disk2.vhd");
             Assert.Equal(start.ToUniversalTime().AddMinutes(-5), SignedTime("st"));
             Assert.Equal(start.ToUniversalTime().AddHours(1), SignedTime("se"));
 
