@@ -224,27 +224,38 @@ namespace AzureSASGenerator
 
         private void btnGoTo3_Click(object sender, EventArgs e)
         {
-            // If the end is not after the start, no new URL is made, but the result step still
-            // opens with whatever text it held before. The start picker is compared even when
-            // "Start Immediately" is checked.
-            if (dtpSASEndDate.Value > dtpSASStartDate.Value)
+            // If the end is not after the start (after now when "Start Immediately" is checked),
+            // no URL is made and the wizard stays on step two, as it does when listing fails or
+            // the selected page blob is not found.
+            if (dtpSASEndDate.Value > (chkNoStartTime.Checked ? DateTime.Now : dtpSASStartDate.Value))
             {
                 SharedAccessBlobPermissions permissions = SharedAccessBlobPermissions.Read;
                 CloudPageBlob selectedBlob = null;
-                foreach (IListBlobItem obj in GetVHDBlobContainer.ListBlobs())
+                try
                 {
-                    CloudPageBlob blob = (CloudPageBlob)obj;
-                    // The first listed blob whose full URI contains the selected key is used.
-                    // Every item in the container must be a page blob, or this cast throws.
-                    if (blob.Uri.ToString().Contains(Convert.ToString(this.cmbBlobs.SelectedValue)))
+                    foreach (IListBlobItem obj in GetVHDBlobContainer.ListBlobs())
                     {
-                        selectedBlob = blob;
-                        break;
+                        CloudPageBlob blob = obj as CloudPageBlob;
+                        // The first listed page blob whose full URI contains the selected key is
+                        // used. Block blobs and virtual directories are skipped.
+                        if (blob != null && blob.Uri.ToString().Contains(Convert.ToString(this.cmbBlobs.SelectedValue)))
+                        {
+                            selectedBlob = blob;
+                            break;
+                        }
                     }
                 }
+                catch (Exception ex)
+                {
+                    ShowErrorPanel(ex);
+                }
 
+                if (selectedBlob == null)
+                    return;
                 txtSASURL.Text = GetSASForBlob(selectedBlob, permissions);
             }
+            else
+                return;
             pnlInput.Visible = false;
             pnlInput.Location = new System.Drawing.Point(80, 12);
             pnlBlobSelection.Visible = false;
@@ -299,10 +310,11 @@ namespace AzureSASGenerator
 
         private void btnCopySASURL_Click(object sender, EventArgs e)
         {
-            if (txtSASURL.Text.Length > 0)
+            if (txtSASURL.Text.Length > 0 && txtSASURL.Text != "Copied")
             {
                 // The URL goes to the clipboard before the text is replaced with "Copied".
-                // Reversing the order would copy that word instead.
+                // Reversing the order would copy that word instead. A second click copies nothing,
+                // so the clipboard keeps the URL.
                 txtSASURL.SelectAll();
                 txtSASURL.Copy();
                 txtSASURL.Text = "Copied";

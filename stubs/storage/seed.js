@@ -1,5 +1,6 @@
 // Stand-in for Azure Blob storage: seeds Azurite, the storage emulator, with the container "vhds"
-// and two 512-byte page blobs, disk1.vhd (zeros) and disk2.vhd (bytes 0..255 twice).
+// and two 512-byte page blobs, disk1.vhd (zeros) and disk2.vhd (bytes 0..255 twice), listed after
+// a block blob, about.txt.
 // The account comes from AZURITE_ACCOUNTS ("name:key"), as stubs/storage/run sets it.
 const { BlobServiceClient, StorageSharedKeyCredential } = require("@azure/storage-blob");
 
@@ -9,6 +10,7 @@ async function main() {
     new StorageSharedKeyCredential(name, key));
   const container = service.getContainerClient("vhds");
   await container.create();
+  await container.getBlockBlobClient("about.txt").upload("vhds", 4);
   await container.getPageBlobClient("disk1.vhd").create(512);
   const disk2 = container.getPageBlobClient("disk2.vhd");
   await disk2.create(512);

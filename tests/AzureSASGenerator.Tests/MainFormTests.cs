@@ -51,7 +51,8 @@ namespace AzureSASGenerator.Tests
 
         private string SASURL(string blob)
         {
-            Find<ComboBox>("cmbBlobs").SelectedIndex = blob == "disk1.vhd" ? 0 : 1;
+            ComboBox blobs = Find<ComboBox>("cmbBlobs");
+            blobs.SelectedIndex = blobs.FindStringExact(blob);
             Raise("btnGoTo3", "OnClick");
             return Find<TextBox>("txtSASURL").Text;
         }
@@ -111,8 +112,8 @@ namespace AzureSASGenerator.Tests
             Assert.True(Find<Panel>("pnlBlobSelection").Visible);
             Assert.False(Find<Panel>("pnlInput").Visible);
             ComboBox blobs = Find<ComboBox>("cmbBlobs");
-            Assert.Equal(new[] { "disk1.vhd", "disk2.vhd" }, blobs.Items.Cast<object>().Select(blobs.GetItemText));
-            blobs.SelectedIndex = 1;
+            Assert.Equal(new[] { "about.txt", "disk1.vhd", "disk2.vhd" }, blobs.Items.Cast<object>().Select(blobs.GetItemText));
+            blobs.SelectedIndex = 2;
             Assert.Equal(Blobs + "disk2.vhd", blobs.SelectedValue);
         }
 
@@ -125,6 +126,9 @@ namespace AzureSASGenerator.Tests
             Assert.True(error.Visible);
             Assert.Equal(0, form.Controls.GetChildIndex(error));
             Assert.Contains("authenticate", Find<TextBox>("txtErrorText").Text);
+            Raise("btnGoTo3", "OnClick");
+            Assert.True(error.Visible);
+            Assert.False(Find<Panel>("pnlResult").Visible);
 
             Raise("btnErrorOK", "OnClick");
             Assert.True(Find<Panel>("pnlInput").Visible);
@@ -137,6 +141,11 @@ namespace AzureSASGenerator.Tests
         public void TheSASURLDownloadsTheBlob()
         {
             ListBlobs();
+            SASURL("about.txt");
+            Assert.False(Find<Panel>("pnlResult").Visible);
+            Assert.True(Find<Panel>("pnlBlobSelection").Visible);
+
+            // The block blob about.txt is listed first, so the page blob is found past it.
             string url = SASURL("disk2.vhd");
 
             Assert.True(Find<Panel>("pnlResult").Visible);
@@ -166,8 +175,9 @@ namespace AzureSASGenerator.Tests
             Raise("btnGoBackTo2", "OnClick");
             Find<CheckBox>("chkNoStartTime").Checked = false;
             Find<DateTimePicker>("dtpSASEndDate").Value = start;
-            string held = Find<TextBox>("txtSASURL").Text;
-            Assert.Equal(held, SASURL("disk2.vhd"));
+            SASURL("disk2.vhd");
+            Assert.False(Find<Panel>("pnlResult").Visible);
+            Assert.True(Find<Panel>("pnlBlobSelection").Visible);
         }
 
         [Fact]
@@ -180,6 +190,8 @@ namespace AzureSASGenerator.Tests
             Assert.Equal(url, Clipboard.GetText());
             Assert.Equal("Copied", Find<TextBox>("txtSASURL").Text);
             Assert.Equal(Color.Azure, Find<TextBox>("txtSASURL").BackColor);
+            Raise("btnCopySASURL", "OnClick");
+            Assert.Equal(url, Clipboard.GetText());
         }
 
         [Fact]
