@@ -44,8 +44,7 @@ namespace AzureSASGenerator
                     Environment.GetEnvironmentVariable("AZURE_STORAGE_ENDPOINTS"));
                 try
                 {
-                    CloudStorageAccount account = CloudStorageAccount.Parse(connectionString);
-                    return account;
+                    return CloudStorageAccount.Parse(connectionString);
                 }
                 catch (Exception ex)
                 {
@@ -64,8 +63,7 @@ namespace AzureSASGenerator
             {
                 try
                 {
-                    CloudBlobClient account = GetCloudStorageAccount.CreateCloudBlobClient();
-                    return account;
+                    return GetCloudStorageAccount.CreateCloudBlobClient();
                 }
                 catch (Exception ex)
                 {
@@ -82,8 +80,7 @@ namespace AzureSASGenerator
                 {
                     // Getting a reference sends no request. A wrong name, a wrong key or a missing
                     // container only fails when ListBlobs runs.
-                    CloudBlobContainer containerReference = GetCloudBlobClient.GetContainerReference("vhds");
-                    return containerReference;
+                    return GetCloudBlobClient.GetContainerReference("vhds");
                 }
                 catch (Exception ex)
                 {
@@ -107,7 +104,6 @@ namespace AzureSASGenerator
 
         private string GetSASForBlob(CloudPageBlob blob, SharedAccessBlobPermissions permission)
         {
-            CloudPageBlob blobCopy = blob;
             string sasBlobToken;
             SharedAccessBlobPolicy accessPolicy = new SharedAccessBlobPolicy();
             accessPolicy.Permissions = permission;
@@ -115,11 +111,11 @@ namespace AzureSASGenerator
             // this machine's clock runs a little ahead of the storage service's. For example, a
             // start picked as 14:00 UTC is signed as 13:55.
             accessPolicy.SharedAccessStartTime = chkNoStartTime.Checked ?
-                DateTime.UtcNow.AddMinutes(-5) : (DateTimeOffset?)dtpSASStartDate.Value.ToUniversalTime().AddMinutes(-5);
+                DateTime.UtcNow.AddMinutes(-5) : dtpSASStartDate.Value.ToUniversalTime().AddMinutes(-5);
             // The expiry is signed exactly as picked, converted to UTC, with no margin.
             accessPolicy.SharedAccessExpiryTime = dtpSASEndDate.Value.ToUniversalTime();
 
-            sasBlobToken = blobCopy.GetSharedAccessSignature(accessPolicy);
+            sasBlobToken = blob.GetSharedAccessSignature(accessPolicy);
 
             // The token is appended with no separator, so it must carry its own leading '?'.
             // InvariantCulture keeps the result the same under any regional setting.
@@ -156,7 +152,7 @@ namespace AzureSASGenerator
         {
             pnlError.Visible = true;
             pnlError.BringToFront();
-            txtErrorText.Text = ex.Message.ToString();
+            txtErrorText.Text = ex.Message;
         }
 
         private bool ValidateInputEntry()
@@ -173,7 +169,7 @@ namespace AzureSASGenerator
 
             // Both boxes must be non-empty. Whitespace counts as text, and each marker is shown on
             // its own, so both can show together.
-            return txtStorageAccountName.Text.Length > 0 && txtStorageAccountKey.Text.Length > 0 ? true : false;
+            return txtStorageAccountName.Text.Length > 0 && txtStorageAccountKey.Text.Length > 0;
         }
 
         private void btnGoTo2_Click(object sender, EventArgs e)
