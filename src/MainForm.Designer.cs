@@ -565,7 +565,8 @@ namespace AzureSASGenerator
         private System.Windows.Forms.CheckBox chkNoStartTime;
         private System.Windows.Forms.DateTimePicker dtpSASEndDate;
         private System.Windows.Forms.DateTimePicker dtpSASStartDate;
-        private System.Windows.Forms.Label lblEndTime; private System.Windows.Forms.Label lblStartTime;
+        private System.Windows.Forms.Label lblEndTime;
+        private System.Windows.Forms.Label lblStartTime;
         private System.Windows.Forms.Panel pnlResult;
         private System.Windows.Forms.TextBox txtSASURL;
         private System.Windows.Forms.Label lblSASURL;
